@@ -22,12 +22,16 @@ namespace TELVEVIO.CCW.MSP.Validation.Base
             // Blank or whitespace-only text is rejected, not only null.
             if (String.IsNullOrWhiteSpace(title))
             {
-                throw new ArgumentNullException("Parameter of title is null.");
+                throw title == null
+                    ? new ArgumentNullException(nameof(title), "Parameter of title is null.")
+                    : new ArgumentException("Parameter of title is blank.", nameof(title));
             }
 
             if (String.IsNullOrWhiteSpace(description))
             {
-                throw new ArgumentNullException("Parameter of description is null.");
+                throw description == null
+                    ? new ArgumentNullException(nameof(description), "Parameter of description is null.")
+                    : new ArgumentException("Parameter of description is blank.", nameof(description));
             }
 
             this.Title = title;

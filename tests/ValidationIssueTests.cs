@@ -17,10 +17,12 @@ namespace TELVEVIO.CCW.MSP.Validation.Base.Tests
             Assert.Equal("Title", issue.ToString());
             Assert.Equal(ValidationIssueLevel.Warning, new ValidationIssue("T", "D", null, ValidationIssueLevel.Warning).Level);
 
-            foreach (var blank in new[] { null, "", " \t" })
+            Assert.Throws<ArgumentNullException>(() => new ValidationIssue(null, "Description", "Solution"));
+            Assert.Throws<ArgumentNullException>(() => new ValidationIssue("Title", null, "Solution"));
+            foreach (var blank in new[] { "", " \t" })
             {
-                Assert.Throws<ArgumentNullException>(() => new ValidationIssue(blank, "Description", "Solution"));
-                Assert.Throws<ArgumentNullException>(() => new ValidationIssue("Title", blank, "Solution"));
+                Assert.Throws<ArgumentException>(() => new ValidationIssue(blank, "Description", "Solution"));
+                Assert.Throws<ArgumentException>(() => new ValidationIssue("Title", blank, "Solution"));
             }
         }
     }
